@@ -1,0 +1,11 @@
+using System.ComponentModel;
+
+namespace HtmlRichEditor
+{
+    public class ResourcesCategoryAttribute : CategoryAttribute
+    {
+        public ResourcesCategoryAttribute(string category) : base(Resource.ResourceManager.GetString(category))
+        {
+        }
+    }
+}
