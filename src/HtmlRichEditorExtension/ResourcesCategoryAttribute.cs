@@ -8,4 +8,18 @@ namespace HtmlRichEditor
         {
         }
     }
+
+    public class ResourcesCategoryHeaderAttribute : ResourcesCategoryAttribute
+    {
+        public ResourcesCategoryHeaderAttribute(string category) : base(category)
+        {
+        }
+    }
+
+    public class ResourcesDisplayNameAttribute : DisplayNameAttribute
+    {
+        public ResourcesDisplayNameAttribute(string displayName) : base(Resource.ResourceManager.GetString(displayName))
+        {
+        }
+    }
 }
