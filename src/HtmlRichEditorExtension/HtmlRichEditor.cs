@@ -4,8 +4,8 @@ using GrapeCity.Forguncy.Plugin;
 
 namespace HtmlRichEditor
 {
-    [SupportUsingScopeAttribute(PageScope.None | PageScope.FormPage | PageScope.ListViewPage | PageScope.DataDetailPage | PageScope.DetailTablePage | PageScope.BuildInFormPage, ListViewScope.None)]
-    [IconAttribute("pack://application:,,,/HtmlRichEditor;component/Resources/icon.png")]
+    [SupportUsingScope(PageScope.None | PageScope.FormPage | PageScope.ListViewPage | PageScope.DataDetailPage | PageScope.DetailTablePage | PageScope.BuildInFormPage, ListViewScope.None)]
+    [Icon("pack://application:,,,/HtmlRichEditor;component/Resources/icon.png")]
     [ResourcesCategory("CellType_Category_Form")]
     public class HtmlRichEditor : CellType
     {
